@@ -1,6 +1,6 @@
 internal sealed class _SmallBasicProgram
 {
-    internal static void _Main()
+    internal static void Main()
     {
         global::Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         if (global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(global::Microsoft.SmallBasic.Library.Clock.Hour < (global::Microsoft.SmallBasic.Library.Primitive)12d))
